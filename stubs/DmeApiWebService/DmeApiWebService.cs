@@ -92,7 +92,7 @@ namespace Stubs {
 
         public string MatchAndInsertSync(string projName, long id, string[] values) {
             var table = Table(projName);
-            if (table == null) throw new FaultException("Project " + projName + " is not loaded.");
+            if (table == null) throw new FaultException(errors[errors.Count - 1]);
             var ids = table.Where(row => Equal(row.Value, values)).Select(row => row.Key).ToList();
             table.Add(new KeyValuePair<long, string[]>(id, values));
             return string.Join(",", ids);
